@@ -1,6 +1,5 @@
 using Ac.WpfControls;
 using MelneVex.HelpWindow.ToolTipModlessWindow;
-using MelneVex.TreeListViewControl.TreeListViewCustom;
 using MelneVex.Wpf.Common;
 using MelneVex.Wpf.Controls;
 using MelneVex.Wpf.Extensions;

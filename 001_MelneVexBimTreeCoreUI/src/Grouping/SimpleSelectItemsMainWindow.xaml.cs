@@ -21,6 +21,7 @@ namespace MelneVex.BimTreeCore.UI.Grouping
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).ViewLoaded();
+            ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).Close += CloseView;
             // Loaded can fire again when the window re-enters the visual tree, so unsubscribing
             // keeps ViewLoaded to one call.
             this.Loaded -= MainView_Loaded;

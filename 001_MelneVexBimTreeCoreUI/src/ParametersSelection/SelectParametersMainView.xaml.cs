@@ -21,6 +21,7 @@ namespace MelneVex.BimTreeCore.UI.ParametersSelection
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
             ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).ViewLoaded();
+            ((Wpf.Extensions.Base.ViewModelBase)this.DataContext).Close += CloseView;
             this.Loaded -= MainView_Loaded;
         }
 

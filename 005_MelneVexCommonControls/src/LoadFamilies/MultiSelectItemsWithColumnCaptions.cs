@@ -13,8 +13,8 @@ namespace MelneVex.CommonControls.LoadFamilies
         /// <summary>
         /// Starts as an empty list, so bindings see no rows rather than null.
         /// </summary>
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
-        public List<MultiSelectItemModel<T>> Items
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
+        public List<SelectItemModel<T>> Items
         {
             get => _items;
             set
@@ -25,7 +25,5 @@ namespace MelneVex.CommonControls.LoadFamilies
                 OnPropertyChanged("Items");
             }
         }
-
-        public event PropertyChangedEventHandler PropertyChanged;
     }
 }

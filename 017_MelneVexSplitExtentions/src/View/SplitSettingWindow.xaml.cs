@@ -2,6 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 using MelneVex.ElementExtentions;
 using MelneVex.SplitExtentions.View.ProfileSplitSettings;
 using MelneVex.Utilities.AppDomainUtils;

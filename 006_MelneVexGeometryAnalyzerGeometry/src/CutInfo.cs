@@ -1,0 +1,4 @@
+namespace MelneVex.GeometryAnalyzer.Models;
+
+public class CutInfo {
+}

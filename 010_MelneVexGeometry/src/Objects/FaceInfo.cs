@@ -1,0 +1,6 @@
+namespace MelneVex.Geometry.Objects
+{
+    public class FaceInfo
+    {
+    }
+}

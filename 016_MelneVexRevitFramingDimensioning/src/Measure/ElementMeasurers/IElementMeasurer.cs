@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using Autodesk.Revit.DB;
+
+namespace MelneVex.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;
+
+public interface IElementMeasurer<in T>
+{
+    IEnumerable<Dimension> Measure(T item);
+}

@@ -1,0 +1,11 @@
+using Autodesk.Revit.DB;
+
+namespace MelneVex.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
+
+/// <summary>
+/// How an element is measured.
+/// </summary>
+public class ElementMeasureRule
+{
+    public DimensionType DimensionType { get; set; }
+}
