@@ -62,12 +62,18 @@ namespace MelneVex.Tests
         }
 
         [Fact]
-        public void RowsAndSymbolsPrintTheirValues()
+        public void RadiatorSymbolInfoPrintsTheSymbolIdPowerAndLength()
         {
             var symbol = new FamilySymbol(new Document());
-            var item = new SortMarkViewItem { CurrentMark = "A1", NewMark = "A2", SortMarkId = "7", CalculatedSortMarkId = "3" };
 
             Culture.Use("en-US", () => Assert.Equal("symbolId=1;Power=1.5;Length=2", new RadiatorSymbolInfo(symbol, 1.5, 2).ToString()));
+        }
+
+        [Fact]
+        public void SortMarkViewItemPrintsItsMarks()
+        {
+            var item = new SortMarkViewItem { CurrentMark = "A1", NewMark = "A2", SortMarkId = "7", CalculatedSortMarkId = "3" };
+
             Assert.Equal("CurrentMark : A1, New Mark : A2, Sort Mark Id : 7, Last Sort Mark Id : , Calculated Index : 3, Last Calculated Index : ", item.ToString());
         }
 

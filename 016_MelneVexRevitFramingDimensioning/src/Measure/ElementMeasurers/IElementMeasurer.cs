@@ -3,7 +3,7 @@ using Autodesk.Revit.DB;
 
 namespace MelneVex.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;
 
-public interface IElementMeasurer<in T>
+public interface IElementMeasurer<T>
 {
     IEnumerable<Dimension> Measure(T item);
 }

@@ -1,11 +1,11 @@
 namespace MelneVex.Common.ValueProviders.Interfaces
 {
-    public interface IValueProvider<in TIn, out TOut>
+    public interface IValueProvider<TIn, TOut>
     {
         TOut Provide(TIn input);
     }
 
-    public interface IValueProvider<out T>
+    public interface IValueProvider<T>
     {
         T Provide();
     }
