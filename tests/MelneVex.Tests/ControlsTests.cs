@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Text;
 using MelneVex.CommonControls.HelperClasses;
 using MelneVex.CommonControls.LoadFamilies;
 using Xunit;
@@ -30,6 +31,10 @@ namespace MelneVex.Tests
                 Assert.Equal("Column", JsonDeserializer<Family>.DeserializeJsonFromPathList(listPath)[1].Name);
                 Assert.Null(JsonDeserializer<Family>.DeserializeJson("{\"Name\":"));
                 Assert.Null(JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(listPath).AbsoluteUri));
+
+                // Encoding.UTF8 writes a byte order mark first.
+                File.WriteAllText(path, "{\"Name\":\"Column\"}", Encoding.UTF8);
+                Assert.Equal("Column", JsonDeserializer<Family>.DeserializeJsonFromUrl(new Uri(path).AbsoluteUri).Name);
 
                 string json = JsonDeserializer<Family>.Serialize(new Family { Name = "Slab", Count = 3 });
                 Assert.Equal(3, JsonDeserializer<Family>.DeserializeJson(json).Count);

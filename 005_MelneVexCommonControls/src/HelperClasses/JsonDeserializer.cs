@@ -15,8 +15,9 @@ namespace MelneVex.CommonControls.HelperClasses
             {
                 // Network errors here are outside the try and reach the caller.
                 var json = wc.DownloadData(url);
-                // Bytes are decoded as UTF-8 whatever charset the server reports.
-                var jsonstr = Encoding.UTF8.GetString(json);
+                // Bytes are decoded as UTF-8 whatever charset the server reports; a byte order mark
+                // is dropped, as File.ReadAllText drops it for the path readers.
+                var jsonstr = Encoding.UTF8.GetString(json).TrimStart('\uFEFF');
                 try
                 {
                     return JsonConvert.DeserializeObject<T>(jsonstr);

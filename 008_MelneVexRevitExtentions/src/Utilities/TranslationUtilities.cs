@@ -9,7 +9,7 @@ namespace MelneVex.Revit.Extentions.Utilities
         /// </summary>
         public static string GetText(string key, string defaultValue)
         {
-            return Localization.GetString(key, defaultValue);
+            return Localization.GetString(typeof(TranslationUtilities).Assembly, key, defaultValue);
         }
     }
 }

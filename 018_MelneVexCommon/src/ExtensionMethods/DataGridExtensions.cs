@@ -10,10 +10,13 @@ namespace MelneVex.Common.ExtensionMethods
         /// <summary>
         /// A letter or digit key selects the next row after the selected one, wrapping round, whose
         /// first column's text starts with that character, ignoring case, and scrolls it into view.
-        /// Other keys change nothing.
+        /// Other keys, and shortcuts such as Ctrl+C that the grid handles after this, change nothing.
         /// </summary>
         public static void SelectRowByKeyPress(this DataGrid dataGrid, Key key)
         {
+            if (Keyboard.Modifiers.HasFlag(ModifierKeys.Control))
+                return;
+
             string character;
             if (key >= Key.A && key <= Key.Z)
                 character = ((char)('A' + (key - Key.A))).ToString();

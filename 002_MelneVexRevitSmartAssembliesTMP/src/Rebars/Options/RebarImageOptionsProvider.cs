@@ -18,7 +18,7 @@ namespace MelneVex.Revit.SmartAssemblies.TMP.Rebars.Options {
 
 		public ImageGeneratorOptions Get() {
 			// Null comes back as a failed or absent load, which then falls back to defaults; the
-			// false argument's effect lies in code not shown here.
+			// false argument asks for null rather than the exception when the file cannot be read.
 			var result = ApplicationData.DeserializeXmlFromPath( typeof( ImageGeneratorOptions ) , GetFullPath() , false ) as ImageGeneratorOptions ;
 			return result ?? new ImageGeneratorOptions() ;
 		}
