@@ -17,7 +17,7 @@ namespace MelneVex.Revit.SmartAssemblies.TMP.Rebars
                 try
                 {
                     // Keeps the original line when cloning throws or the clone is not a Line.
-                    L = (line as Curve)?.Clone() as Autodesk.Revit.DB.Line ?? line ;
+                    L = line.Clone() as Autodesk.Revit.DB.Line ?? line ;
                 }  
                 catch { }
             }

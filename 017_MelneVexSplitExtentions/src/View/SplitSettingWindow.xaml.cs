@@ -20,7 +20,7 @@ namespace MelneVex.SplitExtentions.View
 		public SplitSettingWindow()
 		{
 			Preloader.Load();
-			ConfigAppDomain appDomain = new ConfigAppDomain();
+			new ConfigAppDomain();
 			InitializeComponent();
 
 		}
